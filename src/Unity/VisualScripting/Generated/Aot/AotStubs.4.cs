@@ -16,8 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// this attribute or the per-method ones are removed, the linker may drop the bodies and those
     /// instantiations with them.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
 

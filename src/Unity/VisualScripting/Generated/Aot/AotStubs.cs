@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// themselves from being stripped as unreferenced.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Stubs are grouped by engine type, covering the bool conversion, equality and inequality.
