@@ -36,8 +36,7 @@ public class MainMenu : MonoBehaviour
     }
 
     /// <summary>
-    /// Rows are appended to tableLabel without clearing it, so each call lists the whole table
-    /// again below the old text.
+    /// tableLabel is cleared first, so each call shows the whole table once.
     /// </summary>
     public async void TableLiders()
     {
@@ -45,6 +44,7 @@ public class MainMenu : MonoBehaviour
         dbconnection = new SqliteConnection("Data Source=" + path);
         await dbconnection.OpenAsync();
         SqliteCommand command = new SqliteCommand("SELECT * FROM [Liders]", dbconnection);
+        tableLabel.text = "";
         using (SqliteDataReader sqLiteData = command.ExecuteReader())
         {
             if (sqLiteData.HasRows)
