@@ -53,6 +53,8 @@ public static class Program
         buttonRPG.rpg = rpg;
         ButtonShotgun buttonShotgun = Add<ButtonShotgun>("ButtonShotgun");
         buttonShotgun.shotgun = shotgun;
+        buttonShotgun.argun = argun;
+        buttonShotgun.rpg = rpg;
 
         ButtonLevel level = Add<ButtonLevel>("ButtonLevel");
         SpriteRenderer levelRenderer = level.gameObject.AddComponent<SpriteRenderer>();

@@ -30,7 +30,7 @@ public class MouseFollow : MonoBehaviour
             rb2d.rotation = angle;
         else
         {
-            Quaternion rotate = Quaternion.Euler(new UnityEngine.Vector3(0, -angle, 0));
+            Quaternion rotate = Quaternion.Euler(new UnityEngine.Vector3(0, 0, angle));
             // Inside FixedUpdate Time.deltaTime is the fixed step, so rotateSpeed is in degrees
             // per second.
             transform.rotation = Quaternion.RotateTowards(transform.rotation, rotate, rotateSpeed * Time.deltaTime);

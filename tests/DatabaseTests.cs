@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using Mono.Data.Sqlite;
 using UnityEngine;
 using Xunit;
@@ -59,8 +58,7 @@ public class DatabaseTests
         database.Insert();
         var menu = new GameObject("Menu");
         var label = new GameObject("Table").AddComponent<TextMesh>();
-        typeof(MainMenu).GetField("tableLabel", BindingFlags.NonPublic | BindingFlags.Instance)
-            .SetValue(menu.AddComponent<MainMenu>(), label);
+        GameSceneTests.Serialized(menu.AddComponent<MainMenu>(), "tableLabel", label);
 
         menu.SendMessage("TableLiders");
         menu.SendMessage("TableLiders");
