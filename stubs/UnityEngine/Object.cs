@@ -49,7 +49,7 @@ namespace UnityEngine
         public void SendMessage(string methodName, SendMessageOptions options)
         {
             bool received = false;
-            foreach (Component component in components.ToArray())
+            foreach (Component component in components)
             {
                 MethodInfo method = component.GetType().GetMethod(methodName,
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
