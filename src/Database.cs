@@ -58,7 +58,7 @@ public class Database : MonoBehaviour
             dbcmd.Parameters.AddWithValue("@money", StaticClass.Money.ToString());
             dbcmd.Parameters.AddWithValue("@score", StaticClass.Score);
             dbcmd.ExecuteNonQuery();
-            query = "UPDATE [Liders] SET Money=@money WHERE Score=@score";
+            query = "UPDATE [Liders] SET Money=@money WHERE Score=@score AND id=last_insert_rowid()";
             dbcmd.CommandText = query;
             dbcmd.ExecuteNonQuery();
         }

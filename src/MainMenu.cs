@@ -61,6 +61,7 @@ public class MainMenu : MonoBehaviour
                 }
             }
         }
+        dbconnection.Close();
     }
 
     public void Store()

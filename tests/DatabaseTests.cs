@@ -39,11 +39,14 @@ public class DatabaseTests
         StaticClass.Score = 7;
         database.SendMessage("Insert");
         Assert.Equal(new[] { "1 300 7" }, Rows());
+        StaticClass.Money = 500;
+        database.SendMessage("Insert");
+        Assert.Equal(new[] { "1 300 7", "2 500 7" }, Rows());
 
         StaticClass.Money = 450;
         StaticClass.Score = 9;
         database.SendMessage("UpdateConnection");
-        Assert.Equal(new[] { "1 450 9" }, Rows());
+        Assert.Equal(new[] { "1 450 9", "2 500 7" }, Rows());
     }
 
     [Fact]
