@@ -33,15 +33,15 @@ namespace Unity.VisualScripting.Generated.Aot
 			// ahead-of-time compiler emit this closed generic type. Platforms without runtime code
 			// generation cannot create it later. The MethodInfo is only a placeholder for the
 			// constructor signature.
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			// This call passes a null target because the operator is static. It names the overload
 			// that takes two typed arguments, so that overload is compiled for this exact generic
 			// instantiation.
-			player.Invoke(null, b0, b1);
+			invoker.Invoke(null, b0, b1);
 			// The argument-less Invoke call names a second overload of the invoker, so the
 			// compiler emits native code for that path as well. Keep both calls even though they
 			// look like duplicates.
-			player.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -56,9 +56,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The invoker signature matches the equality stub. This stub still needs its own
 			// instantiation because it sits under a different member name that a graph may look
 			// up.
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -75,11 +75,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// compiler to bind that operator.
 			bool r = (bool)b0;
 			// A two-parameter invoker mirrors the operator's shape: one Object in, one bool out.
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
 			// As in the comparison stubs, the argument-less overload is referenced so it survives
 			// compilation too.
-			player.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -88,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -99,9 +99,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -136,9 +136,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -150,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -172,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -182,9 +182,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -193,9 +193,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -204,9 +204,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -218,9 +218,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -229,9 +229,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -240,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -261,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -272,9 +272,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -282,9 +282,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -293,9 +293,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -304,9 +304,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -325,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -336,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -346,9 +346,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -368,9 +368,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -400,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -414,9 +414,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -425,9 +425,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -436,9 +436,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -446,9 +446,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -457,9 +457,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -468,9 +468,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -478,9 +478,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -500,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -510,9 +510,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -521,9 +521,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -532,9 +532,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -542,9 +542,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -574,9 +574,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -606,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -628,9 +628,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -649,9 +649,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -660,9 +660,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 != b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -674,9 +674,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object b0 = null;
 			bool r = (bool)b0;
-			var player = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -685,9 +685,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b0 = null;
 			UnityEngine.Object b1 = null;
 			bool r = (b0 == b1);
-			var player = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-			player.Invoke(null, b0, b1);
-			player.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null);
 		}
 	}
 }
