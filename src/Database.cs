@@ -9,8 +9,6 @@ public class Database : MonoBehaviour
 
     void Start()
     {
-        string query = "SELECT * FROM [Liders]";
-        SqliteCommand c = new SqliteCommand(query, dbconnection);
         setConnection();
     }
 
